@@ -1,0 +1,98 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using global::java.io;
+using global::java.util;
+using global::javax.xml.bind.annotation;
+using Signature = global::IKVM.Attributes.SignatureAttribute;
+
+namespace be.belvilio.draratro.hubservices.core.v2
+{
+	/// <summary>
+	/// Care provider described only by identifiers and codes; ids are written before cds in the
+	/// XML.
+	/// </summary>
+	[XmlTypeAttribute(name = "BasicHcPartyType", propOrder = new string[] { "ids", "cds" })]
+	[Implements(new string[] { "java.io.Serializable" })]
+	[XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[Serializable]
+	public class BasicHcPartyType : global::java.lang.Object, ISerializable, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		// Identifiers are repeated "id" elements; the schema allows any count, including none.
+		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDHCPARTY;>;")]
+		[XmlElementAttribute(name = "id")]
+		protected internal global::java.util.List ids;
+
+		// Codes are repeated "cd" elements, kept apart from ids because propOrder fixes their
+		// position after them.
+		[Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDHCPARTY;>;")]
+		[XmlElementAttribute(name = "cd")]
+		protected internal global::java.util.List cds;
+
+		[LineNumberTable(49)]
+		public BasicHcPartyType()
+		{
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 122, 130, 108,
+			140
+		})]
+		[Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/id/v1/IDHCPARTY;>;")]
+		public virtual global::java.util.List getIds()
+		{
+			// Each list is created lazily and independently, so calling getIds does not create
+			// cds.
+			bool flag = ids == null;
+			if (flag)
+			{
+				ids = new global::java.util.ArrayList();
+			}
+			return ids;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 115, 162, 108,
+			140
+		})]
+		[Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/cd/v1/CDHCPARTY;>;")]
+		public virtual global::java.util.List getCds()
+		{
+			// The same lazy rule applies: callers mutate the returned list instead of assigning a
+			// new one.
+			bool flag = cds == null;
+			if (flag)
+			{
+				cds = new global::java.util.ArrayList();
+			}
+			return cds;
+		}
+
+		// Serialization goes through the Java mechanism so both lists survive a .NET round-trip.
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		{
+			Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[HideFromJava]
+		protected BasicHcPartyType(SerializationInfo i, StreamingContext u)
+		{
+			Serialization.readObject(this, i);
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Security;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.hubservices.core.v2;
+
+/// <summary>
+/// Root element for recording a care provider's consent; "request" is written before "consent".
+/// </summary>
+[XmlAccessorType(Value = XmlAccessType.FIELD)]
+[Implements(new string[] { "java.io.Serializable" })]
+[XmlRootElement(Name = "PutHCPartyConsentRequest", Namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v2")]
+[XmlType(Name = "PutHCPartyConsentRequestType", PropOrder = new string[]
+{
+	"request",
+	"consent"
+})]
+[Serializable]
+public class PutHCPartyConsentRequest : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+{
+	// Both elements are Required by the schema; the setters store whatever is passed, null
+	// included.
+	[XmlElement(Required = true)]
+	protected internal RequestType request;
+
+	[XmlElement(Required = true)]
+	protected internal ConsentHCPartyType consent;
+
+	// Kept at 1 so serialized forms stay compatible while fields are unchanged.
+	private const long serialVersionUID = 1L;
+
+	[LineNumberTable(47)]
+	public PutHCPartyConsentRequest()
+	{
+	}
+
+	[LineNumberTable(66)]
+	public virtual RequestType getRequest()
+	{
+		return request;
+	}
+
+	[LineNumberTable(new byte[]
+	{
+		159, 123, 130, 104
+	})]
+	public virtual void setRequest(RequestType value)
+	{
+		request = value;
+	}
+
+	[LineNumberTable(90)]
+	public virtual ConsentHCPartyType getConsent()
+	{
+		return consent;
+	}
+
+	[LineNumberTable(new byte[]
+	{
+		159, 117, 130, 104
+	})]
+	public virtual void setConsent(ConsentHCPartyType value)
+	{
+		consent = value;
+	}
+
+	// Converts to IKVM's java.io.Serializable wrapper for Java-facing calls.
+	[HideFromJava]
+	public static implicit operator java.io.Serializable(PutHCPartyConsentRequest i)
+	{
+		java.io.Serializable result = default;
+		result.__n419d09ce27d40ccf8a2fb2a7 = i;
+		return result;
+	}
+
+	// Hands .NET serialization to IKVM's writer for Java-compatible field output.
+	[HideFromJava]
+	[SecurityCritical(SecurityCriticalScope.Explicit)]
+	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	{
+		global::ikvm.@internal.Serialization.writeObject(this, i);
+	}
+
+	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	{
+		GetObjectData(i, u);
+	}
+
+	// Used when deserializing; the default constructor runs before IKVM reads the fields.
+	[HideFromJava]
+	protected PutHCPartyConsentRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+		: this()
+	{
+		global::ikvm.@internal.Serialization.readObject(this, i);
+	}
+}

@@ -1,0 +1,74 @@
+namespace be.belvilio.draratro.hubservices.core.v2
+{
+
+	/// <summary>
+	/// <p>Java class for RevokeTransactionResponseType complex type.
+	/// 
+	/// <p>The following schema fragment specifies the expected content contained within this class.
+	/// 
+	/// <pre class="brush: xml;">
+	/// &lt;complexType name="RevokeTransactionResponseType"&gt;
+	///   &lt;complexContent&gt;
+	///     &lt;restriction base="{http://www.w3.org/2001/XMLSchema}anyType"&gt;
+	///       &lt;sequence&gt;
+	///         &lt;element ref="{urn:be:belvilio:draratro:commons:core:v2}response"/&gt;
+	///         &lt;element ref="{urn:be:belvilio:draratro:hubservices:core:v2}acknowledge"/&gt;
+	///       &lt;/sequence&gt;
+	///     &lt;/restriction&gt;
+	///   &lt;/complexContent&gt;
+	/// &lt;/complexType&gt;
+	/// </pre>
+	/// 
+	/// 
+	/// </summary>
+	[global::System.Serializable]
+	[javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD), javax.xml.bind.annotation.XmlType(name = "RevokeTransactionResponseType", propOrder = new string[]{"response","acknowledge"}), javax.xml.bind.annotation.XmlRootElement(name = "RevokeTransactionResponse", @namespace = "http://www.draratro.belvilio.be/hubservices/protocol/v2")]
+	public class RevokeTransactionResponse : java.lang.Object, java.io.Serializable.__Interface
+	{
+
+		// Kept at 1L so serialized replies stay compatible across builds.
+		private const long serialVersionUID = 1L;
+		// Required and written before acknowledge, following propOrder.
+		[javax.xml.bind.annotation.XmlElement(required = true)]
+		protected internal ResponseType response;
+		// Required; omitting it gives a reply that does not match the schema.
+		[javax.xml.bind.annotation.XmlElement(required = true)]
+		protected internal AcknowledgeType acknowledge;
+
+		/// <summary>
+		/// Gets the value of the response property.
+		/// </summary>
+		public virtual ResponseType getResponse()
+		{
+			return response;
+		}
+
+		/// <summary>
+		/// Sets the value of the response property.
+		/// </summary>
+		public virtual void setResponse(ResponseType value)
+		{
+			this.response = value;
+		}
+
+
+		/// <summary>
+		/// Gets the value of the acknowledge property.
+		/// </summary>
+		public virtual AcknowledgeType getAcknowledge()
+		{
+			// Null until set or unmarshalled.
+			return acknowledge;
+		}
+
+		/// <summary>
+		/// Sets the value of the acknowledge property.
+		/// </summary>
+		public virtual void setAcknowledge(AcknowledgeType value)
+		{
+			// Stores the reference as given, with no copy.
+			this.acknowledge = value;
+		}
+
+	}
+}
