@@ -8,7 +8,6 @@ using ikvm.@internal;
 using global::java.io;
 using global::java.util;
 using global::javax.xml.bind.annotation;
-using Signature = global::IKVM.Attributes.SignatureAttribute;
 
 namespace be.belvilio.draratro.hubservices.core.v2
 {

@@ -10,7 +10,6 @@ using global::java.io;
 using global::java.util;
 using global::javax.xml.bind.annotation;
 using global::javax.xml.bind.annotation.adapters;
-using Signature = global::IKVM.Attributes.SignatureAttribute;
 
 namespace be.belvilio.draratro.hubservices.core.v2
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.Security;
 using be.belvilio.draratro.standards.kmehr.cd.v1;
 using be.belvilio.draratro.standards.kmehr.schema.v1;

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.Security;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;

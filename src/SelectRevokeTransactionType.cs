@@ -41,9 +41,9 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     // Marked required, so the schema expects a patient element; the setter still accepts null and
     // nothing here checks it before marshalling.
     [XmlElementAttribute(required = true)]
-    protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType patient;
+    protected internal global::be.belvilio.draratro.hubservices.core.v2.PatientIdType patient;
     [XmlElementAttribute(required = true)]
-    protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.TransactionIdType transaction;
+    protected internal global::be.belvilio.draratro.hubservices.core.v2.TransactionIdType transaction;
     
     // Public no-argument constructor is needed by JAXB to instantiate the type while
     // unmarshalling; both fields start out null.
@@ -62,7 +62,7 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     ///     <see cref="!:PatientIdType" />
     /// </returns>
     [LineNumberTable(64)]
-    public virtual global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType getPatient()
+    public virtual global::be.belvilio.draratro.hubservices.core.v2.PatientIdType getPatient()
     {
         return this.patient;
     }
@@ -76,7 +76,7 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     ///     <see cref="!:PatientIdType" />
     /// </param>
     [LineNumberTable(new byte[] {159, 123, 66, 104})]
-    public virtual void setPatient(global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType value)
+    public virtual void setPatient(global::be.belvilio.draratro.hubservices.core.v2.PatientIdType value)
     {
         this.patient = value;
     }
@@ -90,7 +90,7 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     ///     <see cref="!:TransactionIdType" />
     /// </returns>
     [LineNumberTable(88)]
-    public virtual global::be.belvilio.draratro.standards.kmehr.id.v1.TransactionIdType getTransaction()
+    public virtual global::be.belvilio.draratro.hubservices.core.v2.TransactionIdType getTransaction()
     {
         return this.transaction;
     }
@@ -104,7 +104,7 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     ///     <see cref="!:TransactionIdType" />
     /// </param>
     [LineNumberTable(new byte[] {159, 117, 66, 104})]
-    public virtual void setTransaction(global::be.belvilio.draratro.standards.kmehr.id.v1.TransactionIdType value)
+    public virtual void setTransaction(global::be.belvilio.draratro.hubservices.core.v2.TransactionIdType value)
     {
         this.transaction = value;
     }

@@ -42,7 +42,7 @@ public class TherapeuticExclusionSelectType : global::java.lang.Object, global::
     // Patient is required by the schema, while hcparty below is optional and may stay null to
     // select across all care parties.
     [XmlElementAttribute(required = true)]
-    protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType patient;
+    protected internal global::be.belvilio.draratro.hubservices.core.v2.PatientIdType patient;
     protected internal global::be.belvilio.draratro.standards.kmehr.schema.v1.HcpartyType hcparty;
     
     // No-argument constructor needed for JAXB; both fields start null.
@@ -53,13 +53,13 @@ public class TherapeuticExclusionSelectType : global::java.lang.Object, global::
     }
     
     [LineNumberTable(68)]
-    public virtual global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType getPatient()
+    public virtual global::be.belvilio.draratro.hubservices.core.v2.PatientIdType getPatient()
     {
         return this.patient;
     }
     
     [LineNumberTable(new byte[] {159, 122, 66, 104})]
-    public virtual void setPatient(global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType value)
+    public virtual void setPatient(global::be.belvilio.draratro.hubservices.core.v2.PatientIdType value)
     {
         this.patient = value;
     }

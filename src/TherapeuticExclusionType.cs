@@ -42,7 +42,7 @@ public class TherapeuticExclusionType : global::java.lang.Object, global::java.i
     // Unlike the select type, both patient and hcparty are required here; neither setter enforces
     // non-null.
     [XmlElementAttribute(required = true)]
-    protected internal global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType patient;
+    protected internal global::be.belvilio.draratro.hubservices.core.v2.PatientIdType patient;
     [XmlElementAttribute(required = true)]
     protected internal global::be.belvilio.draratro.standards.kmehr.schema.v1.HcpartyType hcparty;
     
@@ -53,13 +53,13 @@ public class TherapeuticExclusionType : global::java.lang.Object, global::java.i
     }
     
     [LineNumberTable(69)]
-    public virtual global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType getPatient()
+    public virtual global::be.belvilio.draratro.hubservices.core.v2.PatientIdType getPatient()
     {
         return this.patient;
     }
     
     [LineNumberTable(new byte[] {159, 122, 98, 104})]
-    public virtual void setPatient(global::be.belvilio.draratro.standards.kmehr.id.v1.PatientIdType value)
+    public virtual void setPatient(global::be.belvilio.draratro.hubservices.core.v2.PatientIdType value)
     {
         this.patient = value;
     }
