@@ -31,7 +31,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		private const long serialVersionUID = 1L;
 		// Marked required, so a document without the response element does not match the schema;
 		// leaving it null yields an invalid reply.
-		[javax.xml.bind.annotation.XmlElement(required = true)]
+		[javax.xml.bind.annotation.XmlElement(@namespace = "urn:be:belvilio:draratro:commons:core:v2", required = true)]
 		protected internal ResponseType response;
 		// Also required and written after response, as propOrder fixes that element order in the
 		// XML.

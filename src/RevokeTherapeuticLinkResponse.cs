@@ -30,7 +30,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// field change.
 		private const long serialVersionUID = 1L;
 		// Required by the schema and written before acknowledge, following propOrder.
-		[javax.xml.bind.annotation.XmlElement(required = true)]
+		[javax.xml.bind.annotation.XmlElement(@namespace = "urn:be:belvilio:draratro:commons:core:v2", required = true)]
 		protected internal ResponseType response;
 		// Required; a reply missing the acknowledge element does not validate against the schema.
 		[javax.xml.bind.annotation.XmlElement(required = true)]

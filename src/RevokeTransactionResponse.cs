@@ -29,7 +29,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Kept at 1L so serialized replies stay compatible across builds.
 		private const long serialVersionUID = 1L;
 		// Required and written before acknowledge, following propOrder.
-		[javax.xml.bind.annotation.XmlElement(required = true)]
+		[javax.xml.bind.annotation.XmlElement(@namespace = "urn:be:belvilio:draratro:commons:core:v2", required = true)]
 		protected internal ResponseType response;
 		// Required; omitting it gives a reply that does not match the schema.
 		[javax.xml.bind.annotation.XmlElement(required = true)]

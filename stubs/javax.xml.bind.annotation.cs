@@ -102,6 +102,7 @@ namespace javax.xml.bind.annotation
         public bool required;
         public Type type;
         public string defaultValue;
+        public string @namespace;
 
         public XmlElementAttribute()
         {

@@ -1,7 +1,9 @@
+using System.Reflection;
 using be.belvilio.draratro.hubservices.core.v2;
 using be.belvilio.draratro.standards.kmehr.id.v1;
 using be.belvilio.draratro.standards.kmehr.schema.v1;
 using java.math;
+using javax.xml.bind.annotation;
 using Xunit;
 using DateTime = org.joda.time.DateTime;
 
@@ -70,5 +72,18 @@ public class MessageTests
         Assert.Equal(2, transactions.size());
         Assert.True(((TransactionSummaryType)transactions.get(0)).isIsvalidated());
         Assert.Same(second, transactions.get(1));
+    }
+
+    [Theory]
+    [InlineData(typeof(RevokeTransactionResponse))]
+    [InlineData(typeof(RevokeTherapeuticLinkResponse))]
+    [InlineData(typeof(RevokeTherapeuticExclusionResponse))]
+    public void RevokeRepliesBindTheirResponseElementInTheCommonsNamespace(System.Type reply)
+    {
+        var field = reply.GetField("response", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        var element = field.GetCustomAttribute<XmlElementAttribute>();
+
+        Assert.Equal("urn:be:belvilio:draratro:commons:core:v2", element.@namespace);
     }
 }
