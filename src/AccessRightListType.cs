@@ -44,8 +44,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		{
 			// Lazy creation means callers always get a live list and add to it in place; there is
 			// no setter, so a null field just means no elements were read.
-			bool flag = accessrights == null;
-			if (flag)
+			if (accessrights == null)
 			{
 				accessrights = new global::java.util.ArrayList();
 			}

@@ -55,10 +55,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		})]
 		public virtual void setIscomplete(bool value)
 		{
-			// The bool passes through an int and back, giving the same value as a direct
-			// assignment.
-			int flag = value ? 1 : 0;
-			iscomplete = (flag != 0);
+			iscomplete = value;
 		}
 
 		[LineNumberTable(new byte[]
@@ -71,8 +68,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		{
 			// Created on first access so callers can add errors without checking for null; nothing
 			// else replaces the list.
-			bool flag = errors == null;
-			if (flag)
+			if (errors == null)
 			{
 				errors = new global::java.util.ArrayList();
 			}

@@ -42,8 +42,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		{
 			// There is no setter, so getCds is the only way to fill the list from code; it never
 			// returns null.
-			bool flag = cds == null;
-			if (flag)
+			if (cds == null)
 			{
 				cds = new global::java.util.ArrayList();
 			}

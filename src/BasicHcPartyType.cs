@@ -49,8 +49,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		{
 			// Each list is created lazily and independently, so calling getIds does not create
 			// cds.
-			bool flag = ids == null;
-			if (flag)
+			if (ids == null)
 			{
 				ids = new global::java.util.ArrayList();
 			}
@@ -67,8 +66,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		{
 			// The same lazy rule applies: callers mutate the returned list instead of assigning a
 			// new one.
-			bool flag = cds == null;
-			if (flag)
+			if (cds == null)
 			{
 				cds = new global::java.util.ArrayList();
 			}

@@ -67,8 +67,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		public virtual global::java.util.List getCds()
 		{
 			// The list is created lazily so callers can add codes directly; it never returns null.
-			bool flag = cds == null;
-			if (flag)
+			if (cds == null)
 			{
 				cds = new global::java.util.ArrayList();
 			}

@@ -260,9 +260,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 83, 65, 67, 104 })]
         public virtual void setIscomplete(bool value)
         {
-            // The round trip through an int gives the same value as assigning value directly.
-            int i = value ? 1 : 0;
-            iscomplete = i != 0;
+            iscomplete = value;
         }
 
         /// <summary>
@@ -283,8 +281,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
         public virtual void setIsvalidated(bool value)
         {
             // Stores value unchanged, just like setIscomplete.
-            int i = value ? 1 : 0;
-            isvalidated = i != 0;
+            isvalidated = value;
         }
 
         /// <summary>
