@@ -59,7 +59,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		[global::IKVM.Attributes.HideFromJava]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, i);
 		}
 		
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo __0, global::System.Runtime.Serialization.StreamingContext __1)

@@ -115,7 +115,7 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     [SecurityCritical]
     protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.writeObject((object) this, info);
+        ikvm.@internal.Serialization.writeObject(this, info);
     }
     
     // Explicit interface implementation routes ISerializable calls to the overridable method, so
@@ -128,6 +128,6 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     protected SelectRevokeTransactionType(SerializationInfo info, StreamingContext context) : 
             base()
     {
-        ikvm.@internal.Serialization.readObject((object) this, info);
+        ikvm.@internal.Serialization.readObject(this, info);
     }
 }

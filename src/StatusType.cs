@@ -45,7 +45,7 @@ public sealed class StatusType : global::java.lang.Enum
             base(str, i)
     {
         // Keeps the instance reachable until the base constructor has registered it.
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
     }
     
     [LineNumberTable(30)]

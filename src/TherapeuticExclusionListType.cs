@@ -66,7 +66,7 @@ public class TherapeuticExclusionListType : global::java.lang.Object, global::ja
     [SecurityCritical]
     protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.writeObject((object) this, info);
+        ikvm.@internal.Serialization.writeObject(this, info);
     }
     
     void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
@@ -75,6 +75,6 @@ public class TherapeuticExclusionListType : global::java.lang.Object, global::ja
     protected TherapeuticExclusionListType(SerializationInfo info, StreamingContext context) : 
             base()
     {
-        ikvm.@internal.Serialization.readObject((object) this, info);
+        ikvm.@internal.Serialization.readObject(this, info);
     }
 }

@@ -82,7 +82,7 @@ public class TherapeuticExclusionSelectType : global::java.lang.Object, global::
     [SecurityCritical]
     protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.writeObject((object) this, info);
+        ikvm.@internal.Serialization.writeObject(this, info);
     }
     
     void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
@@ -92,6 +92,6 @@ public class TherapeuticExclusionSelectType : global::java.lang.Object, global::
     protected TherapeuticExclusionSelectType(SerializationInfo info, StreamingContext context) : 
             base()
     {
-        ikvm.@internal.Serialization.readObject((object) this, info);
+        ikvm.@internal.Serialization.readObject(this, info);
     }
 }

@@ -96,7 +96,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
            // Created on first access; add or remove parties through the returned list, as there is
            // no setter.
            if (this.hcparties == null)
-              this.hcparties = (java.util.List) new java.util.ArrayList();
+              this.hcparties = new java.util.ArrayList();
            return this.hcparties;
         }
 

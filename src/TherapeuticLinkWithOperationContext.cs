@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
            // Created on first access, so an object read from XML with no operationcontext elements
            // still gives back an empty list here, not null.
            if (this.operationcontexts == null)
-              this.operationcontexts = (java.util.List) new java.util.ArrayList();
+              this.operationcontexts = new java.util.ArrayList();
            return this.operationcontexts;
         }
 

@@ -76,7 +76,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
            // is no setter, and an object that never calls this getter serializes no proof
            // elements.
            if (this.prooves == null)
-              this.prooves = (java.util.List) new java.util.ArrayList();
+              this.prooves = new java.util.ArrayList();
            return this.prooves;
         }
 

@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
            // Never returns null, so callers can iterate at once; an empty list just means no
            // recorded accesses.
            if (this.transactionaccesses == null)
-              this.transactionaccesses = (java.util.List) new java.util.ArrayList();
+              this.transactionaccesses = new java.util.ArrayList();
            return this.transactionaccesses;
         }
 

@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
            // Built on first use; ids go in through this live list, in the order they should appear
            // in the XML.
            if (this.ids == null)
-              this.ids = (java.util.List) new java.util.ArrayList();
+              this.ids = new java.util.ArrayList();
            return this.ids;
         }
 

@@ -92,7 +92,7 @@ namespace be.belvilio.draratro.hubservices.core.v2
            // Lazily created; one entry per party that accessed the transaction, and it stays empty
            // when there are none.
            if (this.hcparties == null)
-              this.hcparties = (java.util.List) new java.util.ArrayList();
+              this.hcparties = new java.util.ArrayList();
            return this.hcparties;
         }
 
