@@ -53,22 +53,22 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// .NET serialization is routed through the Java serialization logic so the object
 			// round-trips the same way on both runtimes.
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected AccessRightListType(SerializationInfo i, StreamingContext u)
+		protected AccessRightListType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -116,9 +116,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// written the way Java would write them.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -129,9 +129,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Deserialization constructor, the counterpart of GetObjectData; it restores fields
 		// through the same IKVM routine.
 		[HideFromJava]
-		protected GetTherapeuticExclusionHistoryResponse(SerializationInfo i, StreamingContext u)
+		protected GetTherapeuticExclusionHistoryResponse(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

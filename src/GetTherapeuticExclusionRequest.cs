@@ -90,9 +90,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Serialization goes through IKVM's Java routine instead of the .NET field reflection.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -102,9 +102,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		// Must stay paired with GetObjectData so that both sides use the same field layout.
 		[HideFromJava]
-		protected GetTherapeuticExclusionRequest(SerializationInfo i, StreamingContext u)
+		protected GetTherapeuticExclusionRequest(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

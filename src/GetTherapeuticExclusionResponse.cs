@@ -112,9 +112,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Hands .NET serialization to IKVM's Java-compatible writer.
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -124,9 +124,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		// Rebuilds the object from data written by GetObjectData; both must change together.
 		[HideFromJava]
-		protected GetTherapeuticExclusionResponse(SerializationInfo i, StreamingContext u)
+		protected GetTherapeuticExclusionResponse(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

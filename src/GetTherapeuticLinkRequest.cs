@@ -117,9 +117,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Serialization goes through IKVM's Java routine.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -129,9 +129,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		// Counterpart of GetObjectData and must keep the same layout.
 		[HideFromJava]
-		protected GetTherapeuticLinkRequest(SerializationInfo i, StreamingContext u)
+		protected GetTherapeuticLinkRequest(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -112,9 +112,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Writes the fields with IKVM's Java-compatible serializer.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -124,9 +124,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		// Reads back what GetObjectData wrote; both must change together.
 		[HideFromJava]
-		protected GetTherapeuticLinkResponse(SerializationInfo i, StreamingContext u)
+		protected GetTherapeuticLinkResponse(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -189,9 +189,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 		// Serializes through IKVM's Java routine, which includes the list and date fields.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -201,9 +201,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		// Counterpart of GetObjectData; both must keep the same field layout.
 		[HideFromJava]
-		protected GetTherapeuticLinkSelectType(SerializationInfo i, StreamingContext u)
+		protected GetTherapeuticLinkSelectType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

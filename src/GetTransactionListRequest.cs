@@ -45,16 +45,16 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		//// Called by Serializable
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u) => global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
 		// Explicit interface entry for .NET serialization; it forwards to the virtual method so
 		// subclasses can override the write.
 		[SecurityCritical]
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
-			=> GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+			=> GetObjectData(info, context);
 
 		// Deserialization constructor; IKVM fills the fields with Java readObject semantics, not
 		// .NET member-by-member restore.
-		protected GetTransactionListRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) => global::ikvm.@internal.Serialization.readObject(this, i);
+		protected GetTransactionListRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

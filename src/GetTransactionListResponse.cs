@@ -51,15 +51,15 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		//// Called by Serializable
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u) => global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
 		// Forwards to the overridable GetObjectData so a subclass changes one method, not two.
 		[SecurityCritical]
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
-			=> GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+			=> GetObjectData(info, context);
 
 		// Restores state through IKVM's Java serialization bridge; keep the signature or .NET
 		// deserialization cannot find it.
-		protected GetTransactionListResponse(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) => global::ikvm.@internal.Serialization.readObject(this, i);
+		protected GetTransactionListResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

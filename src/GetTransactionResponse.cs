@@ -52,14 +52,14 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		//// Called by Serializable
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u) => global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
 		// Routes the interface call to the virtual method so overrides take effect.
 		[SecurityCritical]
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
-			=> GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+			=> GetObjectData(info, context);
 
 		// IKVM bridges .NET deserialization to Java readObject for all fields.
-		protected GetTransactionResponse(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) => global::ikvm.@internal.Serialization.readObject(this, i);
+		protected GetTransactionResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -50,14 +50,14 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		//// Called by Serializable
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u) => global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
 		// Forwards interface serialization to the overridable method.
 		[SecurityCritical]
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
-			=> GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+			=> GetObjectData(info, context);
 
 		// Restores fields via IKVM's readObject bridge.
-		protected HasTherapeuticLinkResponse(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) => global::ikvm.@internal.Serialization.readObject(this, i);
+		protected HasTherapeuticLinkResponse(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -59,13 +59,13 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
 		//// Called by Serializable
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext u) => global::ikvm.@internal.Serialization.writeObject(this, i);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
 		[SecurityCritical]
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
-			=> GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+			=> GetObjectData(info, context);
 
 		// Deserialization constructor handled through IKVM's Java serialization support.
-		protected HasTherapeuticLinkSelectType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) => global::ikvm.@internal.Serialization.readObject(this, i);
+		protected HasTherapeuticLinkSelectType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -120,22 +120,22 @@ public class PatientIdType : java.lang.Object, ISerializable, java.io.Serializab
 	// would.
 	[HideFromJava]
 	[SecurityCritical(SecurityCriticalScope.Explicit)]
-	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 	{
-		global::ikvm.@internal.Serialization.writeObject(this, i);
+		global::ikvm.@internal.Serialization.writeObject(this, info);
 	}
 
-	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 	{
-		GetObjectData(i, u);
+		GetObjectData(info, context);
 	}
 
 	// Deserialization constructor; runs the default constructor first, then IKVM restores the
 	// fields.
 	[HideFromJava]
-	protected PatientIdType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	protected PatientIdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		: this()
 	{
-		global::ikvm.@internal.Serialization.readObject(this, i);
+		global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

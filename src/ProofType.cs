@@ -79,21 +79,21 @@ public class ProofType : java.lang.Object, java.io.Serializable.__Interface, ISe
 	// Serializes through IKVM so the Java and .NET forms carry the same fields.
 	[SecurityCritical(SecurityCriticalScope.Explicit)]
 	[HideFromJava]
-	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 	{
-		global::ikvm.@internal.Serialization.writeObject(this, i);
+		global::ikvm.@internal.Serialization.writeObject(this, info);
 	}
 
-	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 	{
-		GetObjectData(i, u);
+		GetObjectData(info, context);
 	}
 
 	// Restores fields after the default constructor has run.
 	[HideFromJava]
-	protected ProofType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	protected ProofType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		: this()
 	{
-		global::ikvm.@internal.Serialization.readObject(this, i);
+		global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -79,21 +79,21 @@ public class PutAccessRightRequest : java.lang.Object, ISerializable, java.io.Se
 	// Hands .NET serialization to IKVM's writer for Java-compatible field output.
 	[HideFromJava]
 	[SecurityCritical(SecurityCriticalScope.Explicit)]
-	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 	{
-		global::ikvm.@internal.Serialization.writeObject(this, i);
+		global::ikvm.@internal.Serialization.writeObject(this, info);
 	}
 
-	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 	{
-		GetObjectData(i, u);
+		GetObjectData(info, context);
 	}
 
 	// Used when deserializing; the default constructor runs before IKVM reads the fields.
 	[HideFromJava]
-	protected PutAccessRightRequest(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u)
+	protected PutAccessRightRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		: this()
 	{
-		global::ikvm.@internal.Serialization.readObject(this, i);
+		global::ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

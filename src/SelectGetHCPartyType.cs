@@ -40,21 +40,21 @@ public class SelectGetHCPartyType : global::java.lang.Object, global::java.io.Se
 	// written before.
 	[HideFromJava]
 	[SecurityCritical]
-	protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+	protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.writeObject(this, i);
+		Serialization.writeObject(this, info);
 	}
 
 	// Rebuilds the fields from the serialized form written by GetObjectData.
 	[HideFromJava]
-	protected SelectGetHCPartyType(SerializationInfo i, StreamingContext u)
+	protected SelectGetHCPartyType(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.readObject(this, i);
+		Serialization.readObject(this, info);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(param0, param1);
+		GetObjectData(info, context);
 	}
 
 	[HideFromJava]

@@ -104,20 +104,20 @@ public class SelectGetPatientAuditTrailType : global::java.lang.Object, global::
 	// serialized data.
 	[HideFromJava]
 	[SecurityCritical]
-	protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+	protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.writeObject(this, i);
+		Serialization.writeObject(this, info);
 	}
 
 	[HideFromJava]
-	protected SelectGetPatientAuditTrailType(SerializationInfo i, StreamingContext u)
+	protected SelectGetPatientAuditTrailType(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.readObject(this, i);
+		Serialization.readObject(this, info);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(param0, param1);
+		GetObjectData(info, context);
 	}
 
 	[HideFromJava]

@@ -50,20 +50,20 @@ public class SelectGetPatientConsentType : global::java.lang.Object, global::jav
 	// Java serialization of both fields; field names and types form the persisted shape.
 	[HideFromJava]
 	[SecurityCritical]
-	protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+	protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.writeObject(this, i);
+		Serialization.writeObject(this, info);
 	}
 
 	[HideFromJava]
-	protected SelectGetPatientConsentType(SerializationInfo i, StreamingContext u)
+	protected SelectGetPatientConsentType(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.readObject(this, i);
+		Serialization.readObject(this, info);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(param0, param1);
+		GetObjectData(info, context);
 	}
 
 	[HideFromJava]

@@ -38,20 +38,20 @@ public class SelectGetPatientType : global::java.lang.Object, global::java.io.Se
 	// data.
 	[HideFromJava]
 	[SecurityCritical]
-	protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+	protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.writeObject(this, i);
+		Serialization.writeObject(this, info);
 	}
 
 	[HideFromJava]
-	protected SelectGetPatientType(SerializationInfo i, StreamingContext u)
+	protected SelectGetPatientType(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.readObject(this, i);
+		Serialization.readObject(this, info);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(param0, param1);
+		GetObjectData(info, context);
 	}
 
 	[HideFromJava]

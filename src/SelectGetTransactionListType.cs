@@ -63,20 +63,20 @@ public class SelectGetTransactionListType : global::java.lang.Object, global::ja
 	// Java serialization of the three fields; their names and types make up the stored form.
 	[HideFromJava]
 	[SecurityCritical]
-	protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+	protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.writeObject(this, i);
+		Serialization.writeObject(this, info);
 	}
 
 	[HideFromJava]
-	protected SelectGetTransactionListType(SerializationInfo i, StreamingContext u)
+	protected SelectGetTransactionListType(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.readObject(this, i);
+		Serialization.readObject(this, info);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(param0, param1);
+		GetObjectData(info, context);
 	}
 
 	[HideFromJava]

@@ -120,7 +120,7 @@ public class SelectRevokeTransactionType : global::java.lang.Object, global::jav
     
     // Explicit interface implementation routes ISerializable calls to the overridable method, so
     // subclasses customise serialization by overriding GetObjectData.
-    void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
+    void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => this.GetObjectData(info, context);
     
     // Deserialization constructor paired with GetObjectData; it must stay protected and keep this
     // signature for .NET serialization to find it.

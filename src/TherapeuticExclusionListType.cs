@@ -69,7 +69,7 @@ public class TherapeuticExclusionListType : global::java.lang.Object, global::ja
         ikvm.@internal.Serialization.writeObject(this, info);
     }
     
-    void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
+    void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => this.GetObjectData(info, context);
     
     [HideFromJava]
     protected TherapeuticExclusionListType(SerializationInfo info, StreamingContext context) : 

@@ -85,7 +85,7 @@ public class TherapeuticExclusionSelectType : global::java.lang.Object, global::
         ikvm.@internal.Serialization.writeObject(this, info);
     }
     
-    void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
+    void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => this.GetObjectData(info, context);
     
     // The history subclass chains to this constructor, so its signature must not change.
     [HideFromJava]

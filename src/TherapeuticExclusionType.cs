@@ -85,7 +85,7 @@ public class TherapeuticExclusionType : global::java.lang.Object, global::java.i
         ikvm.@internal.Serialization.writeObject(this, info);
     }
     
-    void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
+    void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => this.GetObjectData(info, context);
     
     // Chained to by the operation-context subclass during deserialization.
     [HideFromJava]

@@ -69,7 +69,7 @@ public class TherapeuticLinkListType : global::java.lang.Object, global::java.io
         ikvm.@internal.Serialization.writeObject(this, info);
     }
     
-    void ISerializable.GetObjectData(SerializationInfo arg_0, StreamingContext arg_1) => this.GetObjectData(arg_0, arg_1);
+    void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => this.GetObjectData(info, context);
     
     // Restores the list through the IKVM runtime.
     [HideFromJava]

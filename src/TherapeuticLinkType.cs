@@ -166,9 +166,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-           ikvm.@internal.Serialization.writeObject(this, i);
+           ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -178,11 +178,11 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [HideFromJava]
       [MethodImpl(MethodImplOptions.NoInlining)]
-        protected TherapeuticLinkType(SerializationInfo i, StreamingContext u)
+        protected TherapeuticLinkType(SerializationInfo info, StreamingContext context)
         {
            // Restores every field, including the nullable startdate and enddate and the lazily
            // created list.
-           ikvm.@internal.Serialization.readObject(this, i);
+           ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

@@ -66,8 +66,8 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [HideFromJava]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected TherapeuticLinkWithOperationContext(SerializationInfo i, StreamingContext u)
-            : base(i, u)
+        protected TherapeuticLinkWithOperationContext(SerializationInfo info, StreamingContext context)
+            : base(info, context)
         {
         }
     }

@@ -104,11 +104,11 @@ namespace be.belvilio.draratro.hubservices.core.v2
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
            // Field state goes through the Java serialization bridge, which keeps .NET
            // serialization in step with java.io.Serializable.
-           ikvm.@internal.Serialization.writeObject(this, i);
+           ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -118,9 +118,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
-        protected Therapeuticlinkrequest(SerializationInfo i, StreamingContext u)
+        protected Therapeuticlinkrequest(SerializationInfo info, StreamingContext context)
         {
-           ikvm.@internal.Serialization.readObject(this, i);
+           ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

@@ -58,11 +58,11 @@ namespace be.belvilio.draratro.hubservices.core.v2
         [HideFromJava]
         [System.Security.SecurityCritical]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
            // Writes the list, including the Transactionaccess entries it holds, through the Java
            // serialization bridge.
-           ikvm.@internal.Serialization.writeObject(this, i);
+           ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -72,9 +72,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
-        protected TransactionAccessListType(SerializationInfo i, StreamingContext u)
+        protected TransactionAccessListType(SerializationInfo info, StreamingContext context)
         {
-           ikvm.@internal.Serialization.readObject(this, i);
+           ikvm.@internal.Serialization.readObject(this, info);
         }
 
         [LineNumberTable(58)]

@@ -60,9 +60,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-           ikvm.@internal.Serialization.writeObject(this, i);
+           ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -72,9 +72,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [HideFromJava]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected TransactionIdType(SerializationInfo i, StreamingContext u)
+        protected TransactionIdType(SerializationInfo info, StreamingContext context)
         {
-           ikvm.@internal.Serialization.readObject(this, i);
+           ikvm.@internal.Serialization.readObject(this, info);
         }
 
         [Modifiers(Modifiers.Public)]

@@ -317,26 +317,26 @@ namespace be.belvilio.draratro.hubservices.core.v2
         // serialVersionUID decide the stream format, not .NET attributes.
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         [global::System.Security.SecurityCritical()]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) 
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) 
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
         
         
         // The explicit interface member hands off to the protected virtual, so subclasses that
         // override that method take part in .NET serialization.
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo __0, global::System.Runtime.Serialization.StreamingContext __1) 
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) 
         {
-            this.GetObjectData(__0, __1);
+            this.GetObjectData(info, context);
         }
         
         
         // Constructor that .NET deserialization needs. It fills the fields through IKVM's
         // readObject, so it must stay matched with writeObject in GetObjectData.
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        protected TransactionSummaryType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) 
+        protected TransactionSummaryType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) 
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

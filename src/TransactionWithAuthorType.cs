@@ -231,24 +231,24 @@ namespace be.belvilio.draratro.hubservices.core.v2
         // Sends .NET serialization into IKVM's Java serialization of the fields.
         [global::System.Security.SecurityCritical()]
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) 
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) 
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
         
         
         // Explicit ISerializable member that routes to the overridable protected method.
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo __0, global::System.Runtime.Serialization.StreamingContext __1) 
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) 
         {
-            this.GetObjectData(__0, __1);
+            this.GetObjectData(info, context);
         }
         
         
         // Deserialization constructor. It has to match the writeObject call used in GetObjectData.
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        protected TransactionWithAuthorType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext u) 
+        protected TransactionWithAuthorType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) 
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

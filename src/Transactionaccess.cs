@@ -113,9 +113,9 @@ namespace be.belvilio.draratro.hubservices.core.v2
         [MethodImpl(MethodImplOptions.NoInlining)]
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-           ikvm.@internal.Serialization.writeObject(this, i);
+           ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -125,10 +125,10 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [HideFromJava]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected Transactionaccess(SerializationInfo i, StreamingContext u)
+        protected Transactionaccess(SerializationInfo info, StreamingContext context)
         {
            // Reads back the fields that GetObjectData wrote, so both must agree on the field set.
-           ikvm.@internal.Serialization.readObject(this, i);
+           ikvm.@internal.Serialization.readObject(this, info);
         }
 
         [LineNumberTable(56)]

@@ -26,20 +26,20 @@ public class AuthorType : java.lang.Object, java.io.Serializable.__Interface, IS
 	// IKVM writes the fields of the object's whole class chain, a subclass's own included.
 	[HideFromJava]
 	[SecurityCritical]
-	protected virtual void GetObjectData(SerializationInfo i, StreamingContext u)
+	protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.writeObject(this, i);
+		Serialization.writeObject(this, info);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		this.GetObjectData(p0, p1);
+		this.GetObjectData(info, context);
 	}
 
 	// Subclasses chain to this constructor; it restores their fields as well as these.
 	[HideFromJava]
-	protected AuthorType(SerializationInfo i, StreamingContext u)
+	protected AuthorType(SerializationInfo info, StreamingContext context)
 	{
-		Serialization.readObject(this, i);
+		Serialization.readObject(this, info);
 	}
 }
