@@ -41,8 +41,8 @@ public sealed class StatusType : global::java.lang.Enum
     public static global::be.belvilio.draratro.hubservices.core.v2.StatusType valueOf(string name) => (global::be.belvilio.draratro.hubservices.core.v2.StatusType) global::java.lang.Enum.valueOf(ClassLiteral<global::be.belvilio.draratro.hubservices.core.v2.StatusType>.Value, name);
     
     [LineNumberTable(32)]
-    private StatusType(string str, int i) : 
-            base(str, i)
+    private StatusType(string name, int ordinal) : 
+            base(name, ordinal)
     {
         // Keeps the instance reachable until the base constructor has registered it.
         GC.KeepAlive(this);

@@ -32,8 +32,8 @@ namespace be.belvilio.draratro.hubservices.core.v2
 
         [Signature("(Ljava/lang/String;)V")]
         [LineNumberTable(new byte[] { 159, 132, 66, 107, 104 })]
-        private TherapeuticLinkOperationType(String str, int i, String v)
-            : base(str, i)
+        private TherapeuticLinkOperationType(String name, int ordinal, String v)
+            : base(name, ordinal)
         {
             this.value_ = v;
             GC.KeepAlive(this);

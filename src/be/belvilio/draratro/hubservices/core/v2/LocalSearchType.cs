@@ -14,8 +14,8 @@ namespace be.belvilio.draratro.hubservices.core.v2;
 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 public sealed class LocalSearchType : java.lang.Enum
 {
-	private LocalSearchType(string str, int i)
-		: base(str, i)
+	private LocalSearchType(string name, int ordinal)
+		: base(name, ordinal)
 	{
 	}
 }
